@@ -3,7 +3,7 @@
 cd "$(dirname "$0")/.."
 fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9000 & mono=$!
 nginx -p . -c nginx.conf
-trap 'nginx -p . -c nginx.conf -s stop; kill $mono' EXIT
+trap 'nginx -p . -c nginx.conf -s stop 2>/dev/null; kill $mono' EXIT
 url=http://127.0.0.1:8080
 for i in $(seq 60); do curl -sf -o /dev/null $url/ && break; sleep 1; done
 passed=0 failed=0
